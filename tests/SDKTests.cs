@@ -9,16 +9,12 @@ namespace ModdingStudio.Tests
 {
     public class SDKTests
     {
-        static ResultInformation[] Search(MainForm main, string word)
+        static ResultInformation[] Search(string word)
         {
-            Field<TextBox>(system.SDKWindow, "suchenTextBox").Text = word;
-            Field<Button>(system.SDKWindow, "suchenButton").PerformClick();
-            return Field<ListView>(system.SDKWindow, "listView1").Items.Cast<ListViewItem>().Select(i => (ResultInformation)i.Tag).ToArray();
-        }
-
-        static T Field<T>(object owner, string name)
-        {
-            return MainFormTests.Field<T>(owner, name);
+            MainFormTests.Field<TextBox>(system.SDKWindow, "suchenTextBox").Text = word;
+            MainFormTests.Field<Button>(system.SDKWindow, "suchenButton").PerformClick();
+            return MainFormTests.Field<ListView>(system.SDKWindow, "listView1").Items.Cast<ListViewItem>()
+                .Select(item => (ResultInformation)item.Tag).ToArray();
         }
 
         [Fact]
@@ -32,17 +28,17 @@ namespace ModdingStudio.Tests
 
             using (MainForm main = MainFormTests.ShowMainForm())
             {
-                Field<ToolStripMenuItem>(main, "sDKToolStripMenuItem").PerformClick();
+                MainFormTests.Field<ToolStripMenuItem>(main, "sDKToolStripMenuItem").PerformClick();
                 Assert.True(system.publicSDKWindow);
 
-                ResultInformation[] hits = Search(main, "SETHEALTH").OrderBy(h => h.Name).ToArray();
+                ResultInformation[] hits = Search("SETHEALTH").OrderBy(h => h.Name).ToArray();
                 Assert.Equal(2, hits.Length);
                 Assert.Equal(new[] { "funktionen.txt", inner, "sethealth(int wert)", "Skripte" },
                              new[] { hits[0].Name, hits[0].FullName, hits[0].Descr, hits[0].Kategory });
                 Assert.Equal(new[] { "liesmich.txt", top, "SetHealth setzt die Gesundheit", "" },
                              new[] { hits[1].Name, hits[1].FullName, hits[1].Descr, hits[1].Kategory });
 
-                Assert.Empty(Search(main, ""));
+                Assert.Empty(Search(""));
             }
         }
     }
