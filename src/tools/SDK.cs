@@ -24,17 +24,19 @@ namespace ModdingStudio.tools
 
             foreach (string file in Directory.GetFiles(application.system.SDKFolder, "*", SearchOption.AllDirectories))
             {
+                string name = Path.GetFileName(file);
                 string folder = Path.GetDirectoryName(file);
+                // Dateien direkt im SDK-Ordner haben keine Kategorie
+                string kategory = folder == application.system.SDKFolder ? "" : Path.GetFileName(folder);
                 foreach (string line in File.ReadAllLines(file))
                 {
                     if (line.IndexOf(word, StringComparison.OrdinalIgnoreCase) < 0) continue;
 
                     ResultInformation result = new ResultInformation();
-                    result.Name = Path.GetFileName(file);
+                    result.Name = name;
                     result.FullName = file;
                     result.Descr = line.Trim();
-                    // Dateien direkt im SDK-Ordner haben keine Kategorie
-                    result.Kategory = folder == application.system.SDKFolder ? "" : Path.GetFileName(folder);
+                    result.Kategory = kategory;
                     results.Add(result);
                 }
             }
