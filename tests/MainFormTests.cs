@@ -86,13 +86,20 @@ namespace ModdingStudio.Tests
             File.WriteAllText(Path.Combine(folder, "daten.xyz"), "");
             TreeNode node = new TreeNode(folder);
             node.Nodes.Add("");
+            TreeNode unreadable = new TreeNode(Path.Combine(folder, "fehlt"));
+            unreadable.Nodes.Add("");
 
             using (Explorer explorer = new Explorer())
             using (TreeView treeView = new TreeView())
             {
                 treeView.Nodes.Add(node);
+                treeView.Nodes.Add(unreadable);
                 explorer.EnumerateDirectory(node);
+                explorer.EnumerateDirectory(unreadable);
             }
+
+            // A folder that cannot be read keeps its placeholder and is read again on the next expand.
+            Assert.Equal(new[] { "" }, unreadable.Nodes.Cast<TreeNode>().Select(n => n.Text));
 
             Assert.Equal("ordner", node.Nodes[0].Text);
             Assert.Equal(1, node.Nodes[0].ImageIndex);

@@ -31,6 +31,13 @@ namespace ModdingStudio.tools
             if (e.Node.Nodes[0].Text == "")
             {
                 EnumerateDirectory(e.Node);
+                if (e.Node.Nodes.Count > 0 && e.Node.Nodes[0].Text == "")
+                {
+                    e.Cancel = true;
+                    MessageBox.Show("Der Ordner konnte nicht gelesen werden!" +
+                                    "\nError: " + e.Node.Text,
+                                    "Error!", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                }
             }
         }
 
@@ -115,11 +122,15 @@ namespace ModdingStudio.tools
                 // Übergeordnetes Verzeichnis festlegen
                 parentDirectoryInfo = new DirectoryInfo(parentNode.FullPath + "\\");
 
+                // Erst lesen, dann den Platzhalter entfernen: scheitert das Lesen, bleibt er stehen
+                DirectoryInfo[] childDirectoryInfos = parentDirectoryInfo.GetDirectories();
+                FileInfo[] fileInfos = parentDirectoryInfo.GetFiles();
+
                 // Platzhalterknoten entfernen
                 parentNode.Nodes[0].Remove();
 
                 // Unterverzeichnisse Verarbeiten
-                foreach (DirectoryInfo childDirectoryInfo in parentDirectoryInfo.GetDirectories())
+                foreach (DirectoryInfo childDirectoryInfo in childDirectoryInfos)
                 {
                     // Neuen Knoten erstellen
                     TreeNode childNode = new TreeNode();
@@ -138,7 +149,7 @@ namespace ModdingStudio.tools
                 }
 
                 // Dateien Verarbeiten
-                foreach (FileInfo fileInfo in parentDirectoryInfo.GetFiles())
+                foreach (FileInfo fileInfo in fileInfos)
                 {
                     // Neuen Dateinknoten erstellen
                     TreeNode childNodeFile = new TreeNode();
@@ -156,9 +167,8 @@ namespace ModdingStudio.tools
             catch
             { }
 
-            // Any error ends enumeration and is ignored. If it comes after the placeholder is
-            // removed, the node keeps only the children added so far and is never loaded again
-            // until refresh.
+            // A folder that cannot be read keeps its placeholder, so BeforeExpand reports it and
+            // reads it again on the next expand.
             return parentNode;
         }
 
