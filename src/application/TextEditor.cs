@@ -16,57 +16,32 @@ namespace ModdingStudio.application
         {
             // Stays empty when no mode lists the extension, so callers get "" rather than null.
             string name = "";
+            // The extension keeps its leading dot, as in ".xml", so it only matches entries
+            // written with the dot.
+            string ext = Path.GetExtension(path);
+            ArrayList extensions = new ArrayList();
+            Assembly assembly = typeof(SyntaxMode).Assembly;
+            XmlTextReader reader = new XmlTextReader(assembly.GetManifestResourceStream("ICSharpCode.TextEditor.Resources.SyntaxModes.xml"));
+            while (reader.Read())
             {
-                // The extension keeps its leading dot, as in ".xml", so it only matches entries
-                // written with the dot.
-                string ext = Path.GetExtension(path);
-                ArrayList extensions = new ArrayList();
+                // Any element other than Mode skips to the next read, leaving the
+                // list untouched.
+                if (reader.NodeType != XmlNodeType.Element || reader.Name != "Mode")
                 {
-                    Assembly assembly;
-                    assembly = typeof(SyntaxMode).Assembly;
-                    XmlTextReader reader;
-                    reader = new XmlTextReader(assembly.GetManifestResourceStream("ICSharpCode.TextEditor.Resources.SyntaxModes.xml"));
-                    while (reader.Read())
-                    {
-                        XmlNodeType nodeType = reader.NodeType;
-                        if (nodeType != XmlNodeType.Element)
-                        {
-                        }
-                        else
-                        {
-                            string elementName;
-                            elementName = reader.Name;
-                            if (elementName != null)
-                            {
-                                // Any element other than Mode skips to the next read, leaving the
-                                // list untouched.
-                                switch (elementName)
-                                {
-                                    case "Mode":
-                                        break;
-                                    default:
-                                        continue;
-                                }
-                                // The list is reused for each mode, so the previous mode's
-                                // extensions must go first.
-                                extensions.Clear();
-                                extensions.AddRange(reader.GetAttribute("extensions").Split(new char[]
-				{
-					';',
-					'|'
-				}));
-                                // This is a case-sensitive exact match. Scanning continues after a
-                                // hit, so the last matching mode wins.
-                                if (extensions.Contains(ext))
-                                {
-                                    name = reader.GetAttribute("name");
-                                }
-                            }
-                        }
-                    }
-                    reader.Close();
+                    continue;
+                }
+                // The list is reused for each mode, so the previous mode's
+                // extensions must go first.
+                extensions.Clear();
+                extensions.AddRange(reader.GetAttribute("extensions").Split(new char[] { ';', '|' }));
+                // This is a case-sensitive exact match. Scanning continues after a
+                // hit, so the last matching mode wins.
+                if (extensions.Contains(ext))
+                {
+                    name = reader.GetAttribute("name");
                 }
             }
+            reader.Close();
             return name;
         }
     }
