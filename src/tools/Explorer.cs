@@ -112,13 +112,6 @@ namespace ModdingStudio.tools
                 // Übergeordnetes Verzeichnis
                 DirectoryInfo parentDirectoryInfo;
 
-                // Pfad Zerlegung 1
-                char[] charSeparators = new char[] { '\\' };
-
-                // Pfad Zerlegung 2
-                string[] fullPath = parentNode.FullPath.Split(charSeparators);
-
-
                 // Übergeordnetes Verzeichnis festlegen
                 parentDirectoryInfo = new DirectoryInfo(parentNode.FullPath + "\\");
 
