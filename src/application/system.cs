@@ -27,16 +27,13 @@ namespace ModdingStudio.application {
 
         // - MODDINGSTUDIO TOOLS -
         public static tools.Explorer ExplorerWindow = null;
-        /// <summary>
-        /// new bool() is false, so both flags start cleared.
-        /// </summary>
-        public static bool publicExplorerWindow = new bool();
+        public static bool publicExplorerWindow = false;
 
         /// <summary>
         /// Null until an SDK window is assigned.
         /// </summary>
         public static tools.SDK SDKWindow = null;
-        public static bool publicSDKWindow = new bool();
+        public static bool publicSDKWindow = false;
         
     }
 }
